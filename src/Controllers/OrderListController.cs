@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using RetailManagement.Models;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace RetailManagement.Controllers
 {

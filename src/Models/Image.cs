@@ -2,7 +2,7 @@ namespace RetailManagement.Models
 {
     using System;
     using System.Runtime.Serialization;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.ComponentModel;
     using System.Xml.Serialization;
 

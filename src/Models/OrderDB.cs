@@ -1,0 +1,7 @@
+namespace RetailManagement.Models
+{
+    public class OrderDB
+    {
+        public string Comment { get; set; }
+    }
+}
