@@ -1,0 +1,1 @@
+<%@ Application Inherits="RetailManagement.MvcApplication" Language="C#" %>
