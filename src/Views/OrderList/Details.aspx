@@ -1,8 +1,8 @@
 <%@ Page Language="C#" Inherits="System.Web.Mvc.ViewPage" %>
 <html>
 <body>
-    <p>Customer: <%: ViewBag.FullName %>, <%: ViewBag.Email %>, <%: ViewBag.Address %></p>
-    <p>Product: <%: ViewBag.ProName %>, price <%: ViewBag.Price %></p>
+    <p>Customer: <%: (string)ViewBag.FullName %>, <%: ViewBag.Email %>, <%: (string)ViewBag.Address %></p>
+    <p>Product: <%: (string)ViewBag.ProName %>, price <%: ViewBag.Price %></p>
     <p>Quantity: <%: ViewBag.QuantityOrder %></p>
     <p>Total: <%: ViewBag.total %></p>
     <% using (Html.BeginForm()) { %>
