@@ -61,6 +61,7 @@ namespace RetailManagement.Controllers
             }
             catch
             {
+                if (User.Identity.IsAuthenticated) return PartialView("Error");
                 return RedirectToAction("Login", "Customer");
             }
         }
