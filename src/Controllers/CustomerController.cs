@@ -24,5 +24,11 @@ namespace RetailManagement.Controllers
             ViewBag.Message = "Wrong email or password.";
             return View();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) re.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -94,5 +94,11 @@ namespace RetailManagement.Controllers
         {
             return View();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) re.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
