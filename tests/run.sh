@@ -32,6 +32,8 @@ page=$(c -i -d quantity=3 $u/OrderList/OrdersCart/1)
 check "posting a quantity redirects to Details" has "Location: /OrderList/Details"
 page=$(c -i $u/OrderList/Details)
 check "Details without sign-in redirects to Login" has "Location: /Customer/Login"
+page=$(c $u/Customer/Login)
+check "Login shows the sign-in form" has 'name="password"'
 page=$(c -d "email=an@example.com&password=wrong" $u/Customer/Login)
 check "a wrong password shows the form with its message" has "Wrong email or password."
 check "a wrong password shows the form" has 'name="password"'
